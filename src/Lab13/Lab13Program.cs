@@ -67,6 +67,14 @@ namespace lab13_v30
         computing_implementation______.computing_implementation______.InitializeComputing();
       }
     }
+    public static void Main()
+    {
+      InitializeRuntime();
+      EnsureMatrices();
+      RunProcessing();
+      computing_implementation______.computing_implementation______.ClearComputingState();
+      myio_implementation______.myio_implementation______.CloseFiles();
+    }
     public static void EnsureMatrices()
     {
       if (ReferenceEquals(MatrixA, null))

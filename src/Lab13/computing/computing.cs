@@ -8,29 +8,28 @@ namespace computing
     }
     public static int CountRowsWithoutValue(mytypes.Matrix x, int n, int m, double num)
     {
-      int  calcVar1,  calcVar2,  temp,  i;
-      bool RESULT = true;
-      i = 0;
-      temp = n;
-      calcVar1 = 1;
-      if (!(calcVar1 > temp))
+      int i, j, count;
+      bool rowLacksNum = true;
+      count = 0;
+      i = 1;
+      if (!(i > n))
         while (true)
         {
-          calcVar2 = 1;
-          while (RESULT && ((calcVar2 <= m) ? true : false))
+          j = 1;
+          while (rowLacksNum && j <= m)
           {
-            if (x[calcVar1].NullBasedArray[calcVar2 - 1] == num)
-              RESULT = false;
-            calcVar2 += 1;
+            if (x[i].NullBasedArray[j - 1] == num)
+              rowLacksNum = false;
+            j += 1;
           }
-          if (RESULT)
-            i++;
-          RESULT = true;
-          if (!(calcVar1 < temp))
+          if (rowLacksNum)
+            count++;
+          rowLacksNum = true;
+          if (!(i < n))
             break;
-          calcVar1 += 1;
+          i += 1;
         }
-      return i;
+      return count;
     }
     public static void devide(mytypes.Matrix x, int n, int m)
     {

@@ -34,22 +34,20 @@ namespace computing
     public static void devide(mytypes.Matrix x, int n, int m)
     {
       int i, j;
-      int calcVar1 = n;
       i = 1;
-      if (!(i > calcVar1))
+      if (!(i > n))
         while (true)
         {
-          int calcVar2 = m;
           j = 2;
-          if (!(j > calcVar2))
+          if (!(j > m))
             while (true)
             {
-              x[i].NullBasedArray[j - 1] = (double)x[i].NullBasedArray[j - 1] / x[i].NullBasedArray[j - 1 - 1];
-              if (!(j < calcVar2))
+              x[i].NullBasedArray[j - 1] = x[i].NullBasedArray[j - 1] / x[i].NullBasedArray[j - 1 - 1];
+              if (!(j < m))
                 break;
               j++;
             }
-          if (!(i < calcVar1))
+          if (!(i < n))
             break;
           i++;
         }

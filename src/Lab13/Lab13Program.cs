@@ -27,11 +27,11 @@ namespace lab13_v30
       InputOutput.FileIo.vivod(x, n, m, ref fout);
       PABCSystem.PABCSystem.Writeln(fout);
       PABCSystem.PABCSystem.Writeln(fout);
-      double calcVar1 = computing.computing.CountRowsWithoutValue(x, n, m, num);
-      PABCSystem.PABCSystem.Writeln(fout, new object[]{"Kol-vo = ", calcVar1});
+      int rowsWithoutNum = computing.computing.CountRowsWithoutValue(x, n, m, num);
+      PABCSystem.PABCSystem.Writeln(fout, new object[]{"Kol-vo = ", rowsWithoutNum});
       PABCSystem.PABCSystem.Writeln(fout);
       PABCSystem.PABCSystem.Writeln(fout);
-      if (calcVar1 == n)
+      if (rowsWithoutNum == n)
         computing.computing.devide(x, n, m);
       PABCSystem.PABCSystem.Writeln(fout, new object[]{"Matrix ", masname, " After:"});
       InputOutput.FileIo.vivod(x, n, m, ref fout);
@@ -43,8 +43,7 @@ namespace lab13_v30
     }
     public static void RunProcessing()
     {
-      bool calcVar1 = true;
-      if (InputOutput.FileIo.paramsExist && calcVar1 && InputOutput.FileIo.fExists)
+      if (InputOutput.FileIo.paramsExist && InputOutput.FileIo.fExists)
       {
         PABCSystem.PABCSystem.Read(InputOutput.FileIo.fin, ref num);
         PABCSystem.PABCSystem.Readln(InputOutput.FileIo.fin);

@@ -60,8 +60,8 @@ namespace lab13_v30
         PABCSystem.PABCSystem.IsConsoleApplication = true;
         PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
         PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-        PABCSystem_implementation______.PABCSystem_implementation______.ak();
-        PABCExtensions_implementation______.PABCExtensions_implementation______.ao();
+        PABCSystem_implementation______.PABCSystem_implementation______.InitializeSystem();
+        PABCExtensions_implementation______.PABCExtensions_implementation______.InitializeExtensions();
         myio_implementation______.myio_implementation______.InitializeFiles();
         computing_implementation______.computing_implementation______.InitializeComputing();
       }

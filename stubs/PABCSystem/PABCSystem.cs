@@ -86,7 +86,7 @@ namespace PABCSystem_implementation______
   public class PABCSystem_implementation______
   {
     // The runtime's unit start-up: the stand-in needs nothing at start.
-    public static void ak()
+    public static void InitializeSystem()
     {
     }
   }
@@ -96,7 +96,7 @@ namespace PABCExtensions_implementation______
   public class PABCExtensions_implementation______
   {
     // The extensions unit's start-up: the stand-in needs nothing at start.
-    public static void ao()
+    public static void InitializeExtensions()
     {
     }
   }
